@@ -1,0 +1,9 @@
+namespace ValmeLia.GeometryAnalyzer.Models;
+
+public class CutInfo
+{
+}
+
+public class FaceInfo
+{
+}

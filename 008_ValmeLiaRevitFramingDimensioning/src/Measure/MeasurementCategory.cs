@@ -1,0 +1,7 @@
+namespace ValmeLia.Revit.FramingDimensioning.BusinessLogic.Measure.Enums;
+
+public enum MeasurementCategory
+{
+    Straight,
+    Sloped
+}

@@ -1,0 +1,16 @@
+using Autodesk.Revit.DB;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace ValmeLia.ElementUtils;
+
+public static class CollectorUtils
+{
+  /// <summary>
+  /// The document's elements of the given class.
+  /// </summary>
+  public static List<Element> GetElementsOfCategoryClass(Document doc, System.Type type)
+  {
+    return new FilteredElementCollector(doc).OfClass(type).ToElements().ToList();
+  }
+}
