@@ -1,6 +1,7 @@
 using Ac.Mui;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using ValmeLia.CommonControls.UI.Commands;
 using ValmeLia.Revit.Extentions.Common.Controls;
 using ValmeLia.SmartBrowser.Mui;
 using ValmeLia.SplitExtentions.HelperClasses;
@@ -66,5 +67,17 @@ public class LocalizationTests
         fields.Sort(new ListViewItemSorterForDefaultIndexes());
 
         Assert.Equal([0, 1, 2], fields.ConvertAll(f => f.defaultIndex));
+    }
+
+    [Fact]
+    public void MenuItemsAreEqualByUidAndModifyGroupIsLocalized()
+    {
+        Localization.Strings["labelModify"] = "Edit";
+
+        Assert.Equal(MenuItemIdentification.Create("Copy", "uid-1"), MenuItemIdentification.Create("Paste", "uid-1", 3));
+        Assert.NotEqual(MenuItemIdentification.Create("Copy", "uid-1"), MenuItemIdentification.Create("Copy", "uid-2"));
+        Assert.Equal(MenuItemIdentification.ModifyGroup, MenuItemIdentification.ModifyGroup);
+        Assert.Equal("Edit", MenuItemIdentification.ModifyGroup.Name);
+        Assert.NotEqual(MenuItemIdentification.CreateDummyGroup(), MenuItemIdentification.CreateDummyGroup());
     }
 }

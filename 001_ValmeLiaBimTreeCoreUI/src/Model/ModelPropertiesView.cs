@@ -1,0 +1,8 @@
+using System.Windows.Controls;
+
+namespace ValmeLia.BimTreeCore.UI.Model
+{
+    public class ModelPropertiesView : UserControl
+    {
+    }
+}
