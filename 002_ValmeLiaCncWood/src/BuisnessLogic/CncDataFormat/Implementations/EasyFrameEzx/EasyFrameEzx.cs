@@ -1,30 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ValmeLia.CollectionExtensions;
 using ValmeLia.CommonControls;
 using ValmeLia.CompoundStructureExtensions;
-using ValmeLia.CncWood.BuisnessLogic.CncDataFormat.ModelsConfig;
 using ValmeLia.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrame;
 using ValmeLia.Common;
-using ValmeLia.CncWood.GraphicInterface.CncDataFormat;
 using ValmeLia.ElementUtils;
-using ValmeLia.Geometry.Plotter.Interfaces;
 using ValmeLia.Revit.Extentions;
-using ValmeLia.Revit.Extentions.SearchPlaneExtentions;
-using ValmeLia.Revit.FramingExtensions4D.Utils;
 using ValmeLia.Revit.FramingExtensions4D.Classes.CNC;
 using ValmeLia.Revit.UnitUtilities;
-using ValmeLia.Utilities;
-using ValmeLia.Utilities.ForBuilderPlotter;
 using ValmeLia.Wpf.Extensions;
-using ValmeLia.Wpf.Preload.Interfaces;
-using ValmeLia.Wpf.Styles.MessageBoxDialog;
 using Autodesk.Revit.UI;
-using Autodesk.Revit.UI.Selection;
-using Ac.Application.Navis.Mui.ModelTreeRibbon;
 using Autodesk.Revit.DB;
-using ValmeLia.Repository;
 
 using ValmeLia.SplitExtentions;
 using System.Xml.Serialization;
@@ -32,12 +19,8 @@ using System.Windows;
 using ValmeLia.GeometryAnalyzer;
 using EasyFrameEzf.EasyFrameEzf;
 using EasyFrameEzf.EasyFrameEzf.Classes;
-using EasyFrameEzf.EasyFrameEzf.Interfaces;
 using Point = System.Windows.Point;
 using Ac.Products;
-using ValmeLia.Common.Enums;
-using ValmeLia.Revit.MenuBuilder.LogicaExtensions;
-using EasyFrameEzf.EasyFrameEzf.Enums;
 
 namespace ValmeLia.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrameEzx
 {

@@ -1,0 +1,14 @@
+using Autodesk.Revit.DB;
+using EasyFrameEzf.EasyFrameEzf;
+
+namespace ValmeLia.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrame
+{
+    /// <summary>
+    /// An EZF part (P) with the Revit element it was made from (E).
+    /// </summary>
+    public class EasyFramePartElementWrapper
+    {
+        public Part P { get; set; }
+        public Element E { get; set; }
+    }
+}
