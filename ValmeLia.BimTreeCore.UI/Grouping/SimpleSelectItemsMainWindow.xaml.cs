@@ -40,10 +40,10 @@ public partial class SimpleSelectItemsMainWindow : Window
         vm.Close -= CloseView;
         vm.CloseView(true);
     }
-    public void CloseView(bool b)
+    public void CloseView(bool dialogResult)
     {
         // Setting DialogResult requires the window to be shown with ShowDialog.
-        DialogResult = b;
+        DialogResult = dialogResult;
         ((ViewModelBase)DataContext).Close -= CloseView;
         Close();
     }

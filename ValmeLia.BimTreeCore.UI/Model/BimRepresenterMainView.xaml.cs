@@ -32,7 +32,7 @@ namespace ValmeLia.BimTreeCore.UI.Model
 
         private void MainView_Loaded(object sender, RoutedEventArgs e)
         {
-            ((ViewModelBase)(BimRepresenterModel)this.DataContext).ViewLoaded();
+            ((BimRepresenterModel)this.DataContext).ViewLoaded();
             // Detached after the first call so ViewLoaded runs only once.
             this.Loaded -= this.MainView_Loaded;
         }
@@ -52,10 +52,10 @@ namespace ValmeLia.BimTreeCore.UI.Model
             viewModel.CloseView(true);
         }
 
-        private void CloseView(bool b)
+        private void CloseView(bool dialogResult)
         {
-            this.DialogResult = b;
-            ((ViewModelBase)(BimRepresenterModel)this.DataContext).Close -= this.CloseView;
+            this.DialogResult = dialogResult;
+            ((BimRepresenterModel)this.DataContext).Close -= this.CloseView;
             this.Close();
         }
 

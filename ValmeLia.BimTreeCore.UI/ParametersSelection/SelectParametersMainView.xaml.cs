@@ -51,9 +51,9 @@ namespace ValmeLia.BimTreeCore.UI.ParametersSelection
             viewModel.CloseView(true);
         }
 
-        public void CloseView(bool b)
+        public void CloseView(bool dialogResult)
         {
-            this.DialogResult = b;
+            this.DialogResult = dialogResult;
             ((Wpf.Extensions.Base.ViewModelBase)this.DataContext).Close -= this.CloseView;
             this.Close();
         }

@@ -31,7 +31,7 @@ public partial class QuickHideMainView : Page, IDockablePaneProvider
         // With no ParentView, ViewLoaded runs here rather than waiting for the Loaded event.
         if (bimModel.ParentView == null)
         {
-            ((QuickHideRepresenterModel)DataContext).ViewLoaded();
+            bimModel.ViewLoaded();
         }
     }
 
@@ -56,7 +56,7 @@ public partial class QuickHideMainView : Page, IDockablePaneProvider
         vm.Close -= CloseView;
         vm.CloseView(true);
     }
-    private void CloseView(bool b)
+    private void CloseView(bool dialogResult)
     {
         ((QuickHideRepresenterModel)DataContext).Close -= CloseView;
     }

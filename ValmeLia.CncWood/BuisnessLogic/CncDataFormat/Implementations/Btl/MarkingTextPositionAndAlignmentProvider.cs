@@ -103,7 +103,7 @@ namespace ValmeLia.CncWood.BuisnessLogic.CncDataFormat.Implementations.Btl
                 }
 
             }
-            catch (Exception ex) { }
+            catch (Exception) { }
             return btlMarkingAlignment;
         }
     }
