@@ -17,7 +17,7 @@ namespace ValmeLia.Wpf.Preload
             new ValmeLia.Wpf.Styles.WpfStylesPreload();
             new ValmeLia.Wpf.Controls.Preload();
             new ValmeLia.Wpf.Common.Preload();
-            // The order of these calls carries no dependency in the code shown.
+            // The order of these calls carries no dependency.
             new Ac.WpfControls.IntegerUpDown();
 
             new ValmeLia.TreeListViewControl.TreeListViewCustom.TextChangedBehavior();

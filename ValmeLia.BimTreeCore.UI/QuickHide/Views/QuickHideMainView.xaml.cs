@@ -66,7 +66,7 @@ public partial class QuickHideMainView : Page, IDockablePaneProvider
         data.FrameworkElement.Height = 500d;
         data.FrameworkElement.Width = 500d;
         data.InitialState.DockPosition = DockPosition.Floating;
-        // Revit Rectangle takes left, top, right, bottom, giving a 600 by 520 floating area at
+        // Revit Rectangle takes left, top, right, bottom, giving a 600 by 420 floating area at
         // (100,100).
         var rect = new Rectangle(100, 100, 200 + 500, 20 + 500);
         data.InitialState.SetFloatingRectangle(rect);
