@@ -13,8 +13,9 @@ namespace ValmeLia.ElementExtentions.StorageClasses
         public InsertedElementDataItem AddItem(Element RelatedElement, Element InsertedElement)
         {
             
-            var item =new InsertedElementDataItem();
-            item.RelatedElement = RelatedElement;  item.InsertedElement =        InsertedElement;
+            var item = new InsertedElementDataItem();
+            item.RelatedElement = RelatedElement;
+            item.InsertedElement = InsertedElement;
             this.AddItem(item);
             return item;
         }

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace ValmeLia.CncWood.Service.Frame.LayeredFrame;
 
-public  class CncFrameWithPartsConfig
+public class CncFrameWithPartsConfig
 {
     public ICncFrame Frame { get; private set; }
     /// <summary>
